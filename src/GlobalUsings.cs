@@ -1,0 +1,3 @@
+global using Admin.NET.Core;
+global using Lanvirex.Core.Entity;
+global using SqlSugar;
