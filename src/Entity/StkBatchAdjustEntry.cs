@@ -24,11 +24,9 @@ public class StkBatchAdjustEntry : EsEntryEntityBase
     [SugarColumn(ColumnDescription = "原批号", Length = 100)]
     public string SrcBatchNo { get; set; }
     /// <summary>
-    /// Only the batch file's Id and BatchNo are serialized for the original batch, so any other
-    /// batch-file fields never reach the output. This matches the target batch below, whose batch
-    /// file is looked up by DestBatchNo together with MaterialId, because a batch number only
-    /// identifies a batch within a single material.
+    /// 原批号档案
     /// </summary>
+    [Navigate(NavigateType.Dynamic, "[{m:\"SrcBatchNo\",c:\"BatchNo\"},{m:\"MaterialId\",c:\"MaterialId\"}]")]
     [CustomSerializeFields(includeFields: new[] { nameof(BdBatchFile.Id), nameof(BdBatchFile.BatchNo) })]
     public BdBatchFile SrcBatchFile { get; set; }
 
