@@ -74,48 +74,59 @@ public class QueryableProvider<T> where T : class, new()
 }
 
 /// <summary>
-/// 插入
+/// 逐行执行的插入或更新
 /// </summary>
-public class InsertableProvider<T>
+public abstract class ExecutableProvider<T>
 {
     private readonly AdoProvider _ado;
     private readonly List<T> _rows;
 
-    internal InsertableProvider(AdoProvider ado, List<T> rows) => (_ado, _rows) = (ado, rows);
+    internal ExecutableProvider(AdoProvider ado, List<T> rows) => (_ado, _rows) = (ado, rows);
 
     /// <summary>
-    /// 执行，返回插入行数
+    /// 执行，返回影响行数
     /// </summary>
     public int ExecuteCommand()
     {
         var entity = EntityInfo.Get(typeof(T));
-        var names = entity.Columns.Select(p => p.Name).ToList();
-        var sql = $"INSERT INTO \"{entity.TableName}\" ({string.Join(", ", names.Select(n => $"\"{n}\""))}) "
-                  + $"VALUES ({string.Join(", ", names.Select(n => "@" + n))})";
+        var sql = Sql(entity);
         return _rows.Sum(row => _ado.ExecuteCommand(sql, entity.Values(row)));
+    }
+
+    private protected abstract string Sql(EntityInfo entity);
+}
+
+/// <summary>
+/// 插入
+/// </summary>
+public class InsertableProvider<T> : ExecutableProvider<T>
+{
+    internal InsertableProvider(AdoProvider ado, List<T> rows) : base(ado, rows)
+    {
+    }
+
+    private protected override string Sql(EntityInfo entity)
+    {
+        var names = entity.Columns.Select(p => p.Name).ToList();
+        return $"INSERT INTO \"{entity.TableName}\" ({string.Join(", ", names.Select(n => $"\"{n}\""))}) "
+               + $"VALUES ({string.Join(", ", names.Select(n => "@" + n))})";
     }
 }
 
 /// <summary>
 /// 按主键更新
 /// </summary>
-public class UpdateableProvider<T>
+public class UpdateableProvider<T> : ExecutableProvider<T>
 {
-    private readonly AdoProvider _ado;
-    private readonly List<T> _rows;
-
-    internal UpdateableProvider(AdoProvider ado, List<T> rows) => (_ado, _rows) = (ado, rows);
-
-    /// <summary>
-    /// 执行，返回更新行数
-    /// </summary>
-    public int ExecuteCommand()
+    internal UpdateableProvider(AdoProvider ado, List<T> rows) : base(ado, rows)
     {
-        var entity = EntityInfo.Get(typeof(T));
+    }
+
+    private protected override string Sql(EntityInfo entity)
+    {
         var key = entity.PrimaryKey.Name;
         var sets = entity.Columns.Where(p => p.Name != key).Select(p => $"\"{p.Name}\" = @{p.Name}");
-        var sql = $"UPDATE \"{entity.TableName}\" SET {string.Join(", ", sets)} WHERE \"{key}\" = @{key}";
-        return _rows.Sum(row => _ado.ExecuteCommand(sql, entity.Values(row)));
+        return $"UPDATE \"{entity.TableName}\" SET {string.Join(", ", sets)} WHERE \"{key}\" = @{key}";
     }
 }
 
