@@ -69,11 +69,6 @@ public class SqlSugarClient
     public QueryableProvider<T> Queryable<T>() where T : class, new() => new(Ado);
 
     /// <summary>
-    /// 插入一行
-    /// </summary>
-    public InsertableProvider<T> Insertable<T>(T insertObj) where T : class, new() => new(Ado, [insertObj]);
-
-    /// <summary>
     /// 插入多行
     /// </summary>
     public InsertableProvider<T> Insertable<T>(List<T> insertObjs) where T : class, new() => new(Ado, insertObjs);
